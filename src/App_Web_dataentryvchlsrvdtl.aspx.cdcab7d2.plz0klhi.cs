@@ -1,0 +1,838 @@
+namespace ASP {
+    using System;
+    using System.Drawing;
+    using System.Web;
+    using System.Web.Security;
+    using System.Web.SessionState;
+    using System.Web.UI;
+    using System.Web.UI.HtmlControls;
+    using System.Web.UI.WebControls;
+    using System.Web.UI.WebControls.WebParts;
+    using System.Xml.XPath;
+    using AjaxControlToolkit;
+    
+    
+    public partial class dataentryvchlsrvdtl_aspx : sbm.dataentryvchlsrvdtl, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
+        
+        /// <summary>
+        /// Calendar button for the txtDateof field. It is referenced by ID from CalendarExtender1,
+        /// so its ID must stay "ImageButtonDateof".
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.ImageButton __BuildControlImageButtonDateof() {
+            System.Web.UI.WebControls.ImageButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ImageButton();
+            this.ImageButtonDateof = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ImageButtonDateof";
+            @__ctrl.ImageUrl = "~/images/cal.gif";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Diagnostics.Debug.Assert(((@__parser) != null), "When calling __BuildControlTree, the object should have implemented IParserAcce" +
+                    "ssor");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("38063", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("101", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(false))});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control239() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n        \r\n                                                        ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("38164", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("68", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(true))});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Builds the inline wrapper for the txtDateof field. It has the same child order as div2,
+        /// with CalendarExtender1 and ImageButtonDateof as the calendar pair.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldiv1() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.div1 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "div1";
+            // display:inline keeps the date box and its calendar button on the same line as the
+            // surrounding table cell content.
+            @__ctrl.Attributes["style"] = "display:inline";
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control237();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Diagnostics.Debug.Assert(((@__parser) != null), "When calling __BuildControlTree, the object should have implemented IParserAcce" +
+                    "ssor");
+            @__parser.AddParsedSubObject(__ctrl1);
+            AjaxControlToolkit.CalendarExtender __ctrl2;
+            __ctrl2 = this.__BuildControlCalendarExtender1();
+            @__parser.AddParsedSubObject(__ctrl2);
+            System.Web.UI.LiteralControl __ctrl3;
+            __ctrl3 = this.__BuildControl__control238();
+            @__parser.AddParsedSubObject(__ctrl3);
+            System.Web.UI.WebControls.TextBox __ctrl4;
+            __ctrl4 = this.__BuildControltxtDateof();
+            @__parser.AddParsedSubObject(__ctrl4);
+            System.Web.UI.WebControls.ImageButton __ctrl5;
+            __ctrl5 = this.__BuildControlImageButtonDateof();
+            @__parser.AddParsedSubObject(__ctrl5);
+            System.Web.UI.LiteralControl __ctrl6;
+            __ctrl6 = this.__BuildControl__control239();
+            @__parser.AddParsedSubObject(__ctrl6);
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("37343", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("895", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(false))});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control240() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                            </tr>\r\n                                            <tr height=\"60px\">\r\n                                                \r\n\r\n                                                <td style=\"text-align: left; width:600px;\">\r\n                                                    <b>Service Provider Name : </b> </td><td align=\"left\">\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("38238", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("481", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(true))});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Service provider name box. MaxLength limits only what the browser lets the user type;
+        /// posted values can still be longer.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxtSrvPrvNm() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txtSrvPrvNm = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txtSrvPrvNm";
+            @__ctrl.MaxLength = 245;
+            @__ctrl.CssClass = "form-control";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Diagnostics.Debug.Assert(((@__parser) != null), "When calling __BuildControlTree, the object should have implemented IParserAcce" +
+                    "ssor");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("38719", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("127", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(false))});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control241() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                       \r\n                                                </td>\r\n                                               <td style=\"text-align: left; width:600px;\">\r\n                                                    <b>Service Provider Contact No.  : </b> </td><td align=\"left\" >\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("38846", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("379", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(true))});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Contact number box. It is plain text with no validator, so any characters up to 245 are
+        /// accepted.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxtSrvPrvContNo() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txtSrvPrvContNo = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txtSrvPrvContNo";
+            @__ctrl.MaxLength = 245;
+            @__ctrl.CssClass = "form-control";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(140D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Diagnostics.Debug.Assert(((@__parser) != null), "When calling __BuildControlTree, the object should have implemented IParserAcce" +
+                    "ssor");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("39225", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("131", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(false))});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control242() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                       \r\n                                                </td>\r\n                                                 \r\n                                            </tr>\r\n\r\n                                            <tr>\r\n                                                <td style=\"text-align: left;\">\r\n                                                    <b>Warranty Date : </b> </td><td align=\"left\" class=\"style5\">\r\n                                                       \r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("39356", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("576", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(true))});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control243() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                         ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("39985", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("59", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(true))});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Binds the pop-up calendar to the expiry-date box. Both targets are found by ID string,
+        /// so renaming txtExpiryDt or ImageButtonExpiryDt breaks the link without a build error.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private AjaxControlToolkit.CalendarExtender __BuildControlCalendarExtender12() {
+            AjaxControlToolkit.CalendarExtender @__ctrl;
+            @__ctrl = new AjaxControlToolkit.CalendarExtender();
+            this.CalendarExtender12 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "CalendarExtender12";
+            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtExpiryDt";
+            // This pattern must match the "dd/mm/yyyy" placeholder and the 10-character limit on
+            // txtExpiryDt. For example, "31/12/2025" is 2 + 1 + 2 + 1 + 4 = 10 characters. A
+            // longer pattern would be cut off by MaxLength.
+            @__ctrl.Format = "dd/MM/yyyy";
+            // Clicking this image button opens the calendar. Without it, the calendar opens only
+            // when the text box gets focus.
+            @__ctrl.PopupButtonID = "ImageButtonExpiryDt";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Diagnostics.Debug.Assert(((@__parser) != null), "When calling __BuildControlTree, the object should have implemented IParserAcce" +
+                    "ssor");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("40044", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("285", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(false))});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control244() {
+            System.Web.UI.LiteralControl @__ctrl;
+            // The HTML comment inside this literal is sent to the browser as part of the page
+            // output.
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        <!-- Ajax control for Watermark textbox -->\r\n                                                        ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("40329", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("159", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(true))});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Expiry date text box. The calendar and the placeholder both use the day-first dd/MM/yyyy
+        /// order, so server-side parsing must use that order, not the culture default.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxtExpiryDt() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txtExpiryDt = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txtExpiryDt";
+            // Ten characters fits exactly one dd/MM/yyyy date.
+            @__ctrl.MaxLength = 10;
+            // The placeholder is shown only while the box is empty; it is not submitted as a
+            // value.
+            @__ctrl.Attributes["placeholder"] = "dd/mm/yyyy";
+            // Every edit to the expiry date posts the page back, even when the date comes from the
+            // calendar.
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.CssClass = "form-control";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(140D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Diagnostics.Debug.Assert(((@__parser) != null), "When calling __BuildControlTree, the object should have implemented IParserAcce" +
+                    "ssor");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("40488", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("171", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(false))});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Calendar button for the expiry date. Its ID is referenced by CalendarExtender12's
+        /// PopupButtonID.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.ImageButton __BuildControlImageButtonExpiryDt() {
+            System.Web.UI.WebControls.ImageButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ImageButton();
+            this.ImageButtonExpiryDt = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ImageButtonExpiryDt";
+            @__ctrl.ImageUrl = "~/images/cal.gif";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Diagnostics.Debug.Assert(((@__parser) != null), "When calling __BuildControlTree, the object should have implemented IParserAcce" +
+                    "ssor");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("40659", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("103", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(false))});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control245() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n        \r\n                                                        ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("40762", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("68", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(true))});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Builds the inline wrapper for the expiry-date field. Children are added in the order
+        /// they render: spacing, the calendar extender, the markup comment, the text box, the
+        /// calendar button, and then trailing spacing.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldiv2() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.div2 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "div2";
+            @__ctrl.Attributes["style"] = "display:inline";
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control243();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Diagnostics.Debug.Assert(((@__parser) != null), "When calling __BuildControlTree, the object should have implemented IParserAcce" +
+                    "ssor");
+            @__parser.AddParsedSubObject(__ctrl1);
+            AjaxControlToolkit.CalendarExtender __ctrl2;
+            // The extender is added before the text box it targets. This works because
+            // TargetControlID is looked up by ID later, not at the moment the extender is added.
+            __ctrl2 = this.__BuildControlCalendarExtender12();
+            @__parser.AddParsedSubObject(__ctrl2);
+            System.Web.UI.LiteralControl __ctrl3;
+            __ctrl3 = this.__BuildControl__control244();
+            @__parser.AddParsedSubObject(__ctrl3);
+            System.Web.UI.WebControls.TextBox __ctrl4;
+            __ctrl4 = this.__BuildControltxtExpiryDt();
+            @__parser.AddParsedSubObject(__ctrl4);
+            System.Web.UI.WebControls.ImageButton __ctrl5;
+            __ctrl5 = this.__BuildControlImageButtonExpiryDt();
+            @__parser.AddParsedSubObject(__ctrl5);
+            System.Web.UI.LiteralControl __ctrl6;
+            __ctrl6 = this.__BuildControl__control245();
+            @__parser.AddParsedSubObject(__ctrl6);
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("39932", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("904", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(false))});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control246() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                                <td style=\"text-align: left;\">\r\n                                                    <b>Category : </b> </td><td align=\"left\">\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("40836", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("288", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(true))});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control248() {
+            // Only Text is set, so the item's Value is the same as its text. Server code reading
+            // SelectedValue gets "Consumables".
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Consumables";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control249() {
+            // Value is the same as the text "Spares", because no separate Value is set.
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Spares";
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Fills the category list in display order: Consumables, then Spares.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control247(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem __ctrl1;
+            __ctrl1 = this.__BuildControl__control248();
+            __ctrl.Add(__ctrl1);
+            System.Web.UI.WebControls.ListItem __ctrl2;
+            __ctrl2 = this.__BuildControl__control249();
+            __ctrl.Add(__ctrl2);
+        }
+        
+        /// <summary>
+        /// Category list with two fixed items. It has no AutoPostBack, so changing the category
+        /// does not reload ddlConsSprsNm until some other postback happens.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddlCategory() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            this.ddlCategory = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ddlCategory";
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.CssClass = "form-control";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(14D, System.Web.UI.WebControls.UnitType.Pixel));
+            // The fixed items are added during construction, so the first item, "Consumables", is
+            // the default selection.
+            this.__BuildControl__control247(@__ctrl.Items);
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Diagnostics.Debug.Assert(((@__parser) != null), "When calling __BuildControlTree, the object should have implemented IParserAcce" +
+                    "ssor");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("41124", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("598", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(false))});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control250() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                                \r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                \r\n\r\n                                                 <td style=\"text-align: left;\">\r\n                                                    <b>Consumables/Spares Name : </b> </td><td align=\"left\">\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("41722", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("523", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(true))});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Item-name list. Each selection change posts back to ddlConsSprsNm_SelectedIndexChanged.
+        /// It has no static items here, so its entries must be added elsewhere before a selection
+        /// is possible.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddlConsSprsNm() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            this.ddlConsSprsNm = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ddlConsSprsNm";
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.CssClass = "form-control";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(14D, System.Web.UI.WebControls.UnitType.Pixel));
+            @__ctrl.AutoPostBack = true;
+            // Removing before adding keeps ddlConsSprsNm_SelectedIndexChanged attached exactly
+            // once.
+            @__ctrl.SelectedIndexChanged -= new System.EventHandler(this.ddlConsSprsNm_SelectedIndexChanged);
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlConsSprsNm_SelectedIndexChanged);
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Diagnostics.Debug.Assert(((@__parser) != null), "When calling __BuildControlTree, the object should have implemented IParserAcce" +
+                    "ssor");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("42245", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("542", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(false))});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control251() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n\r\n                                                 <td style=\"text-align: left; width:600px;\">\r\n                                                   </td><td align=\"left\" >\r\n                                                      \r\n                                                       \r\n                                                </td>\r\n                                                 \r\n                                            </tr>\r\n                                            \r\n                                            <tr height=\"60px\">\r\n                                               \r\n\r\n                                                 <td style=\"text-align: left; width:600px;\">\r\n                                                    <b>Unit Name : </b> </td><td align=\"left\" >\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("42787", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("907", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(true))});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Unit name box. It is free text with the same 245-character browser limit as the other
+        /// text fields.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxtUnitNm() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txtUnitNm = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txtUnitNm";
+            @__ctrl.MaxLength = 245;
+            @__ctrl.CssClass = "form-control";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Diagnostics.Debug.Assert(((@__parser) != null), "When calling __BuildControlTree, the object should have implemented IParserAcce" +
+                    "ssor");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("43694", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("125", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(false))});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control252() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                       \r\n                                                </td>\r\n                                                 <td style=\"text-align: left; width:600px;\">\r\n                                                    <b>Unit Price : </b> </td><td align=\"left\" >\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("43819", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("362", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(true))});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Unit price box. On blur, it runs the client function totalprice() first. Then, because
+        /// AutoPostBack is on, a change posts back to TextBox4_TextChanged, the same handler that
+        /// txtQnty uses.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxtUnitPrice() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txtUnitPrice = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txtUnitPrice";
+            // Twenty characters is the limit on input length; the numeric check itself is done by
+            // CompareValidator51.
+            @__ctrl.MaxLength = 20;
+            @__ctrl.CssClass = "form-control";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            // The attribute returns the result of totalprice(). Renaming or removing that client
+            // function makes the blur event raise a script error.
+            @__ctrl.Attributes["onblur"] = "return totalprice();";
+            @__ctrl.AutoPostBack = true;
+            // Unsubscribing before subscribing means the handler is attached only once, even if
+            // this builder runs again on the same control.
+            @__ctrl.TextChanged -= new System.EventHandler(this.TextBox4_TextChanged);
+            @__ctrl.TextChanged += new System.EventHandler(this.TextBox4_TextChanged);
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Diagnostics.Debug.Assert(((@__parser) != null), "When calling __BuildControlTree, the object should have implemented IParserAcce" +
+                    "ssor");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("44181", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("214", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(false))});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control253() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("44395", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("58", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(true))});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Checks only that the unit price parses as a Double. An empty box passes, because
+        /// CompareValidator skips empty input; add a RequiredFieldValidator if a value is
+        /// mandatory.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.CompareValidator __BuildControlCompareValidator51() {
+            System.Web.UI.WebControls.CompareValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CompareValidator();
+            this.CompareValidator51 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CompareValidator51";
+            @__ctrl.ControlToValidate = "txtUnitPrice";
+            @__ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Double;
+            // Dynamic display takes up no layout space until the error is shown, so the table cell
+            // does not widen when the input is valid.
+            @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.Dynamic;
+            // DataTypeCheck ignores ControlToCompare and ValueToCompare, so negative numbers or
+            // zero are still accepted.
+            @__ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
+            @__ctrl.ErrorMessage = "*Not a valid number.";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Diagnostics.Debug.Assert(((@__parser) != null), "When calling __BuildControlTree, the object should have implemented IParserAcce" +
+                    "ssor");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("44453", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("226", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(false))});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control254() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                                 \r\n                                            </tr>\r\n\r\n                                             <tr height=\"60px\">\r\n                                               \r\n\r\n                                                 <td style=\"text-align: left; width:600px;\">\r\n                                                    <b>Quantity : </b> </td><td align=\"left\" >\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("44679", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("524", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(true))});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Quantity box. On blur, it runs the client function test(). A change posts back to the
+        /// same TextBox4_TextChanged handler as unit price, so that handler cannot tell the two
+        /// apart by event alone and must check the sender.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxtQnty() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txtQnty = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txtQnty";
+            // Quantity allows 245 characters, unlike the 20 allowed for the price boxes.
+            @__ctrl.MaxLength = 245;
+            @__ctrl.CssClass = "form-control";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Attributes["onblur"] = "return test();";
+            @__ctrl.AutoPostBack = true;
+            // Removing before adding keeps the handler attached once; the same applies to the unit
+            // price box.
+            @__ctrl.TextChanged -= new System.EventHandler(this.TextBox4_TextChanged);
+            @__ctrl.TextChanged += new System.EventHandler(this.TextBox4_TextChanged);
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Diagnostics.Debug.Assert(((@__parser) != null), "When calling __BuildControlTree, the object should have implemented IParserAcce" +
+                    "ssor");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("45203", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("204", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(false))});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control255() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("45407", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("58", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(true))});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Checks that quantity parses as a Double, so fractional quantities such as 2.5 pass.
+        /// Empty input is not checked.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.CompareValidator __BuildControlCompareValidator2() {
+            System.Web.UI.WebControls.CompareValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CompareValidator();
+            this.CompareValidator2 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CompareValidator2";
+            @__ctrl.ControlToValidate = "txtQnty";
+            @__ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Double;
+            @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.Dynamic;
+            @__ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
+            @__ctrl.ErrorMessage = "*Not a valid number.";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Diagnostics.Debug.Assert(((@__parser) != null), "When calling __BuildControlTree, the object should have implemented IParserAcce" +
+                    "ssor");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("45465", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("220", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(false))});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control256() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                                 <td style=\"text-align: left; width:600px;\">\r\n                                                    <b>Total Price : </b> </td><td align=\"left\" >\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("45685", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("307", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(true))});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Total price box. It has no AutoPostBack and no change handler, so editing it by hand
+        /// triggers nothing on the server until the form is submitted.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxtTotalPrice() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txtTotalPrice = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txtTotalPrice";
+            @__ctrl.MaxLength = 20;
+            @__ctrl.CssClass = "form-control";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Diagnostics.Debug.Assert(((@__parser) != null), "When calling __BuildControlTree, the object should have implemented IParserAcce" +
+                    "ssor");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("45992", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("128", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(false))});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control257() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("46120", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("58", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(true))});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Checks that the total price parses as a Double. Empty input passes. This does not
+        /// confirm that the total equals unit price times quantity.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.CompareValidator __BuildControlCompareValidator1() {
+            System.Web.UI.WebControls.CompareValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CompareValidator();
+            this.CompareValidator1 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CompareValidator1";
+            @__ctrl.ControlToValidate = "txtTotalPrice";
+            @__ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Double;
+            @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.Dynamic;
+            @__ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
+            @__ctrl.ErrorMessage = "*Not a valid number.";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Diagnostics.Debug.Assert(((@__parser) != null), "When calling __BuildControlTree, the object should have implemented IParserAcce" +
+                    "ssor");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("46178", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("226", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(false))});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control258() {
+            System.Web.UI.LiteralControl @__ctrl;
+            // Closes the table that holds all the fields above, so any control added after this
+            // literal falls outside the form grid.
+            @__ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                                 \r\n                                            </tr>\r\n\r\n\r\n                                           \r\n\r\n\r\n                                            \r\n                                            </table>\r\n                                    ");
+            @__ctrl.TemplateControl = this;
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("46404", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("349", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        ((bool)(true))});
+            return @__ctrl;
+        }
+    }
+}
