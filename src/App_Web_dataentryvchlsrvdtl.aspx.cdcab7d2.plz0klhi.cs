@@ -14,6 +14,97 @@ namespace ASP {
     
     public partial class dataentryvchlsrvdtl_aspx : sbm.dataentryvchlsrvdtl, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
+        [System.Diagnostics.DebuggerNonUserCode()]
+        public dataentryvchlsrvdtl_aspx() {
+            ((sbm.dataentryvchlsrvdtl)(this)).AppRelativeVirtualPath = "~/dataentryvchlsrvdtl.aspx";
+        }
+        
+        /// <summary>
+        /// Hands trace data to Page Inspector, an IDE tool that is not part of this site, so the
+        /// data is dropped.
+        /// </summary>
+        private void __PageInspector_SetTraceData(object[] parameters) {
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control237() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                         ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("37396", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("59", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        ((bool)(true))});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Binds the pop-up calendar to the txtDateof box, opened by ImageButtonDateof.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private AjaxControlToolkit.CalendarExtender __BuildControlCalendarExtender1() {
+            AjaxControlToolkit.CalendarExtender @__ctrl;
+            @__ctrl = new AjaxControlToolkit.CalendarExtender();
+            this.CalendarExtender1 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "CalendarExtender1";
+            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtDateof";
+            @__ctrl.Format = "dd/MM/yyyy";
+            @__ctrl.PopupButtonID = "ImageButtonDateof";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Diagnostics.Debug.Assert(((@__parser) != null), "When calling __BuildControlTree, the object should have implemented IParserAcce" +
+                    "ssor");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("37455", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("280", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        ((bool)(false))});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control238() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        <!-- Ajax control for Watermark textbox -->\r\n                                                        ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("37735", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("159", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        ((bool)(true))});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Service date text box, built as txtExpiryDt is.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxtDateof() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txtDateof = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txtDateof";
+            @__ctrl.MaxLength = 10;
+            @__ctrl.Attributes["placeholder"] = "dd/mm/yyyy";
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.CssClass = "form-control";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(140D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Diagnostics.Debug.Assert(((@__parser) != null), "When calling __BuildControlTree, the object should have implemented IParserAcce" +
+                    "ssor");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        int.Parse("37894", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("169", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        ((bool)(false))});
+            return @__ctrl;
+        }
+        
         /// <summary>
         /// Calendar button for the txtDateof field. It is referenced by ID from CalendarExtender1,
         /// so its ID must stay "ImageButtonDateof".
@@ -32,8 +123,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("38063", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("101", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("38063", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("101", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(false))});
             return @__ctrl;
         }
@@ -45,8 +136,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("38164", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("68", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("38164", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("68", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(true))});
             return @__ctrl;
         }
@@ -89,8 +180,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("37343", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("895", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("37343", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("895", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(false))});
             return @__ctrl;
         }
@@ -103,8 +194,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("38238", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("481", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("38238", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("481", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(true))});
             return @__ctrl;
         }
@@ -131,8 +222,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("38719", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("127", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("38719", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("127", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(false))});
             return @__ctrl;
         }
@@ -145,8 +236,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("38846", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("379", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("38846", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("379", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(true))});
             return @__ctrl;
         }
@@ -173,8 +264,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("39225", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("131", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("39225", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("131", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(false))});
             return @__ctrl;
         }
@@ -187,8 +278,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("39356", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("576", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("39356", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("576", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(true))});
             return @__ctrl;
         }
@@ -200,8 +291,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("39985", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("59", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("39985", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("59", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(true))});
             return @__ctrl;
         }
@@ -231,8 +322,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("40044", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("285", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("40044", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("285", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(false))});
             return @__ctrl;
         }
@@ -246,8 +337,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("40329", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("159", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("40329", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("159", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(true))});
             return @__ctrl;
         }
@@ -280,8 +371,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("40488", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("171", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("40488", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("171", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(false))});
             return @__ctrl;
         }
@@ -304,8 +395,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("40659", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("103", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("40659", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("103", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(false))});
             return @__ctrl;
         }
@@ -317,8 +408,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("40762", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("68", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("40762", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("68", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(true))});
             return @__ctrl;
         }
@@ -362,8 +453,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("39932", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("904", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("39932", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("904", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(false))});
             return @__ctrl;
         }
@@ -376,8 +467,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("40836", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("288", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("40836", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("288", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(true))});
             return @__ctrl;
         }
@@ -440,8 +531,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("41124", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("598", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("41124", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("598", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(false))});
             return @__ctrl;
         }
@@ -454,8 +545,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("41722", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("523", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("41722", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("523", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(true))});
             return @__ctrl;
         }
@@ -489,8 +580,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("42245", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("542", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("42245", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("542", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(false))});
             return @__ctrl;
         }
@@ -503,8 +594,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("42787", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("907", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("42787", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("907", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(true))});
             return @__ctrl;
         }
@@ -531,8 +622,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("43694", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("125", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("43694", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("125", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(false))});
             return @__ctrl;
         }
@@ -545,8 +636,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("43819", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("362", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("43819", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("362", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(true))});
             return @__ctrl;
         }
@@ -584,8 +675,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("44181", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("214", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("44181", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("214", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(false))});
             return @__ctrl;
         }
@@ -598,8 +689,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("44395", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("58", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("44395", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("58", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(true))});
             return @__ctrl;
         }
@@ -633,8 +724,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("44453", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("226", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("44453", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("226", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(false))});
             return @__ctrl;
         }
@@ -647,8 +738,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("44679", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("524", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("44679", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("524", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(true))});
             return @__ctrl;
         }
@@ -683,8 +774,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("45203", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("204", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("45203", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("204", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(false))});
             return @__ctrl;
         }
@@ -697,8 +788,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("45407", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("58", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("45407", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("58", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(true))});
             return @__ctrl;
         }
@@ -727,8 +818,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("45465", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("220", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("45465", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("220", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(false))});
             return @__ctrl;
         }
@@ -741,8 +832,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("45685", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("307", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("45685", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("307", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(true))});
             return @__ctrl;
         }
@@ -769,8 +860,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("45992", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("128", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("45992", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("128", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(false))});
             return @__ctrl;
         }
@@ -783,8 +874,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("46120", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("58", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("46120", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("58", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(true))});
             return @__ctrl;
         }
@@ -813,8 +904,8 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("46178", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("226", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("46178", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("226", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(false))});
             return @__ctrl;
         }
@@ -829,10 +920,193 @@ namespace ASP {
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
-                        int.Parse("46404", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
-                        int.Parse("349", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.Invariant),
+                        int.Parse("46404", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
+                        int.Parse("349", System.Globalization.NumberStyles.None, System.Globalization.NumberFormatInfo.InvariantInfo),
                         ((bool)(true))});
             return @__ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control1() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n<!DOCTYPE html>\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlTitle __BuildControl__control3() {
+            System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTitle();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Vehicle Service Detail"));
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlHead __BuildControl__control2() {
+            System.Web.UI.HtmlControls.HtmlHead @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlHead("head");
+            System.Web.UI.HtmlControls.HtmlTitle __ctrl1;
+            __ctrl1 = this.__BuildControl__control3();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control4() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n<body>\r\n    ");
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// The calendar extenders register their scripts with this ScriptManager, so it must come
+        /// before them in the form.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.ScriptManager __BuildControlScriptManager1() {
+            System.Web.UI.ScriptManager @__ctrl;
+            @__ctrl = new System.Web.UI.ScriptManager();
+            this.ScriptManager1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ScriptManager1";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control5() {
+            System.Web.UI.LiteralControl @__ctrl;
+            // Opens the form table and its first row; div1 fills the cell after "Date : ".
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n        <table>\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px;\">\r\n                                                    <b>Date : </b> </td><td align=\"left\">\r\n                                                        ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            System.Web.UI.ScriptManager __ctrl1;
+            __ctrl1 = this.__BuildControlScriptManager1();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.LiteralControl __ctrl2;
+            __ctrl2 = this.__BuildControl__control5();
+            @__parser.AddParsedSubObject(__ctrl2);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl3;
+            __ctrl3 = this.__BuildControldiv1();
+            @__parser.AddParsedSubObject(__ctrl3);
+            System.Web.UI.LiteralControl __ctrl4;
+            __ctrl4 = this.__BuildControl__control240();
+            @__parser.AddParsedSubObject(__ctrl4);
+            System.Web.UI.WebControls.TextBox __ctrl5;
+            __ctrl5 = this.__BuildControltxtSrvPrvNm();
+            @__parser.AddParsedSubObject(__ctrl5);
+            System.Web.UI.LiteralControl __ctrl6;
+            __ctrl6 = this.__BuildControl__control241();
+            @__parser.AddParsedSubObject(__ctrl6);
+            System.Web.UI.WebControls.TextBox __ctrl7;
+            __ctrl7 = this.__BuildControltxtSrvPrvContNo();
+            @__parser.AddParsedSubObject(__ctrl7);
+            System.Web.UI.LiteralControl __ctrl8;
+            __ctrl8 = this.__BuildControl__control242();
+            @__parser.AddParsedSubObject(__ctrl8);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl9;
+            __ctrl9 = this.__BuildControldiv2();
+            @__parser.AddParsedSubObject(__ctrl9);
+            System.Web.UI.LiteralControl __ctrl10;
+            __ctrl10 = this.__BuildControl__control246();
+            @__parser.AddParsedSubObject(__ctrl10);
+            System.Web.UI.WebControls.DropDownList __ctrl11;
+            __ctrl11 = this.__BuildControlddlCategory();
+            @__parser.AddParsedSubObject(__ctrl11);
+            System.Web.UI.LiteralControl __ctrl12;
+            __ctrl12 = this.__BuildControl__control250();
+            @__parser.AddParsedSubObject(__ctrl12);
+            System.Web.UI.WebControls.DropDownList __ctrl13;
+            __ctrl13 = this.__BuildControlddlConsSprsNm();
+            @__parser.AddParsedSubObject(__ctrl13);
+            System.Web.UI.LiteralControl __ctrl14;
+            __ctrl14 = this.__BuildControl__control251();
+            @__parser.AddParsedSubObject(__ctrl14);
+            System.Web.UI.WebControls.TextBox __ctrl15;
+            __ctrl15 = this.__BuildControltxtUnitNm();
+            @__parser.AddParsedSubObject(__ctrl15);
+            System.Web.UI.LiteralControl __ctrl16;
+            __ctrl16 = this.__BuildControl__control252();
+            @__parser.AddParsedSubObject(__ctrl16);
+            System.Web.UI.WebControls.TextBox __ctrl17;
+            __ctrl17 = this.__BuildControltxtUnitPrice();
+            @__parser.AddParsedSubObject(__ctrl17);
+            System.Web.UI.LiteralControl __ctrl18;
+            __ctrl18 = this.__BuildControl__control253();
+            @__parser.AddParsedSubObject(__ctrl18);
+            System.Web.UI.WebControls.CompareValidator __ctrl19;
+            __ctrl19 = this.__BuildControlCompareValidator51();
+            @__parser.AddParsedSubObject(__ctrl19);
+            System.Web.UI.LiteralControl __ctrl20;
+            __ctrl20 = this.__BuildControl__control254();
+            @__parser.AddParsedSubObject(__ctrl20);
+            System.Web.UI.WebControls.TextBox __ctrl21;
+            __ctrl21 = this.__BuildControltxtQnty();
+            @__parser.AddParsedSubObject(__ctrl21);
+            System.Web.UI.LiteralControl __ctrl22;
+            __ctrl22 = this.__BuildControl__control255();
+            @__parser.AddParsedSubObject(__ctrl22);
+            System.Web.UI.WebControls.CompareValidator __ctrl23;
+            __ctrl23 = this.__BuildControlCompareValidator2();
+            @__parser.AddParsedSubObject(__ctrl23);
+            System.Web.UI.LiteralControl __ctrl24;
+            __ctrl24 = this.__BuildControl__control256();
+            @__parser.AddParsedSubObject(__ctrl24);
+            System.Web.UI.WebControls.TextBox __ctrl25;
+            __ctrl25 = this.__BuildControltxtTotalPrice();
+            @__parser.AddParsedSubObject(__ctrl25);
+            System.Web.UI.LiteralControl __ctrl26;
+            __ctrl26 = this.__BuildControl__control257();
+            @__parser.AddParsedSubObject(__ctrl26);
+            System.Web.UI.WebControls.CompareValidator __ctrl27;
+            __ctrl27 = this.__BuildControlCompareValidator1();
+            @__parser.AddParsedSubObject(__ctrl27);
+            System.Web.UI.LiteralControl __ctrl28;
+            __ctrl28 = this.__BuildControl__control258();
+            @__parser.AddParsedSubObject(__ctrl28);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control259() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControlTree(dataentryvchlsrvdtl_aspx @__ctrl) {
+            this.InitializeCulture();
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control1();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.HtmlControls.HtmlHead __ctrl2;
+            __ctrl2 = this.__BuildControl__control2();
+            @__parser.AddParsedSubObject(__ctrl2);
+            System.Web.UI.LiteralControl __ctrl3;
+            __ctrl3 = this.__BuildControl__control4();
+            @__parser.AddParsedSubObject(__ctrl3);
+            System.Web.UI.HtmlControls.HtmlForm __ctrl4;
+            __ctrl4 = this.__BuildControlform1();
+            @__parser.AddParsedSubObject(__ctrl4);
+            System.Web.UI.LiteralControl __ctrl5;
+            __ctrl5 = this.__BuildControl__control259();
+            @__parser.AddParsedSubObject(__ctrl5);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
         }
     }
 }
