@@ -949,11 +949,26 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control3();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.LiteralControl __ctrl2;
+            __ctrl2 = this.__BuildControl__control4();
+            @__parser.AddParsedSubObject(__ctrl2);
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// The page's client script. txtUnitPrice runs totalprice() and txtQnty runs test() on blur:
+        /// both put unit price times quantity into txtTotalPrice when both are numbers, and return
+        /// true so that the box's own postback still runs.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control4() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n    <script type=\"text/javascript\">\r\n        function totalprice() {\r\n            var price = document.getElementById(\"txtUnitPrice\").value;\r\n            var quantity = document.getElementById(\"txtQnty\").value;\r\n            if (price.trim() !== \"\" && quantity.trim() !== \"\" && !isNaN(price) && !isNaN(quantity))\r\n                document.getElementById(\"txtTotalPrice\").value = price * quantity;\r\n            return true;\r\n        }\r\n\r\n        function test() {\r\n            return totalprice();\r\n        }\r\n    </script>\r\n");
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.LiteralControl __BuildControl__control4() {
+        private System.Web.UI.LiteralControl __BuildControl__control5() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n<body>\r\n    ");
             return @__ctrl;
@@ -974,7 +989,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.LiteralControl __BuildControl__control5() {
+        private System.Web.UI.LiteralControl __BuildControl__control6() {
             System.Web.UI.LiteralControl @__ctrl;
             // Opens the form table and its first row; div1 fills the cell after "Date : ".
             @__ctrl = new System.Web.UI.LiteralControl("\r\n        <table>\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px;\">\r\n                                                    <b>Date : </b> </td><td align=\"left\">\r\n                                                        ");
@@ -992,7 +1007,7 @@ namespace ASP {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl1);
             System.Web.UI.LiteralControl __ctrl2;
-            __ctrl2 = this.__BuildControl__control5();
+            __ctrl2 = this.__BuildControl__control6();
             @__parser.AddParsedSubObject(__ctrl2);
             System.Web.UI.HtmlControls.HtmlGenericControl __ctrl3;
             __ctrl3 = this.__BuildControldiv1();
@@ -1093,7 +1108,7 @@ namespace ASP {
             __ctrl2 = this.__BuildControl__control2();
             @__parser.AddParsedSubObject(__ctrl2);
             System.Web.UI.LiteralControl __ctrl3;
-            __ctrl3 = this.__BuildControl__control4();
+            __ctrl3 = this.__BuildControl__control5();
             @__parser.AddParsedSubObject(__ctrl3);
             System.Web.UI.HtmlControls.HtmlForm __ctrl4;
             __ctrl4 = this.__BuildControlform1();
