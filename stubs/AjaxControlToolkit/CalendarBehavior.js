@@ -100,4 +100,4 @@ AjaxControlToolkit.CalendarBehavior.prototype = {
 
 AjaxControlToolkit.CalendarBehavior.registerClass("AjaxControlToolkit.CalendarBehavior", Sys.UI.Behavior);
 
-if (typeof (Sys) !== "undefined") Sys.Application.notifyScriptLoaded();
+Sys.Application.notifyScriptLoaded();
