@@ -52,11 +52,12 @@ public class PageTests : IClassFixture<Site>
     [Fact]
     public void NameListFollowsTheCategory()
     {
-        var names = Regex.Matches(site.Page(), "<option [^>]*value=\"([^\"]*)\"").Select(m => m.Groups[1].Value);
-        Assert.Equal(new[] { "Consumables", "Spares", "Coolant", "Engine Oil", "Brake Fluid" }, names);
+        Assert.Equal(new[] { "Consumables", "Spares", "Coolant", "Engine Oil", "Brake Fluid" }, Options(site.Page()));
 
         var page = site.PostBack(site.Page(), "txtQnty", ("ddlCategory", "Spares"), ("txtQnty", "2"));
-        names = Regex.Matches(page, "<option [^>]*value=\"([^\"]*)\"").Select(m => m.Groups[1].Value);
-        Assert.Equal(new[] { "Consumables", "Spares", "Brake Pad", "Air Filter", "Spark Plug" }, names);
+        Assert.Equal(new[] { "Consumables", "Spares", "Brake Pad", "Air Filter", "Spark Plug" }, Options(page));
     }
+
+    static IEnumerable<string> Options(string page) =>
+        Regex.Matches(page, "<option [^>]*value=\"([^\"]*)\"").Select(m => m.Groups[1].Value);
 }

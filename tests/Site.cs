@@ -28,7 +28,7 @@ public sealed class Site : IDisposable
         {
             try
             {
-                if (http.GetAsync(Url).Result.StatusCode == HttpStatusCode.OK) return;
+                if (Get().StatusCode == HttpStatusCode.OK) return;
             }
             catch (AggregateException) when (DateTime.Now < deadline && !server.HasExited) { }
             if (DateTime.Now > deadline || server.HasExited) throw new InvalidOperationException("the site did not start");
